@@ -1,0 +1,30 @@
+using UnityEngine;
+
+namespace JellyCube
+{
+	public class CheckPoint : MonoBehaviour 
+	{
+		[HideInInspector]
+		public bool m_Success = false;
+
+		public string m_CubeTag = "Player";
+
+		void OnTriggerEnter(Collider collider)
+		{
+			if (collider.tag == m_CubeTag)
+			{
+				m_Success = true;
+				GameManager.Instance.CheckGame();
+			}
+		}
+
+		/// <summary>
+		/// Any collider leaving clears success, whatever its tag.
+		/// </summary>
+		void OnTriggerExit(Collider collider)
+		{
+			m_Success = false;
+		}
+
+	}
+}
