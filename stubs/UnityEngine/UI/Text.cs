@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine: a UI text element.
+namespace UnityEngine.UI
+{
+	public class Text : Component
+	{
+		public string text;
+	}
+}
