@@ -120,8 +120,12 @@ public class SwitchTests : SceneTest
 		Assert.Equal(new Vector3(0, 3, 0), objects[0].transform.position);
 	}
 
-	TELEPORTER[] Teleporter(GameObject[] objects)
+	/// <summary>
+	/// A teleporter pair: its two ends, their positions and both ends' buttons.
+	/// </summary>
+	GameObject[] Teleporter()
 	{
+		GameObject[] objects = Objects(8, "Object");
 		TELEPORTER[] ends = { objects[0].AddComponent<TELEPORTER>(), objects[1].AddComponent<TELEPORTER>() };
 		ends[1].OvoJeCollider1 = false;
 		foreach (TELEPORTER end in ends)
@@ -140,14 +144,13 @@ public class SwitchTests : SceneTest
 		objects[2].transform.position = new Vector3(1, 0, 0);
 		objects[3].transform.position = new Vector3(2, 0, 0);
 		Engine.Step();
-		return ends;
+		return objects;
 	}
 
 	[Fact]
 	public void TeleporterSendsToTheOtherEndOnce()
 	{
-		GameObject[] objects = Objects(8, "Object");
-		Teleporter(objects);
+		GameObject[] objects = Teleporter();
 		Collider cube = Enter(objects[0], "Player");
 		Assert.Equal(new Vector3(2, 0, 0), cube.transform.position);
 		Assert.Equal(new[] { false, false, true, true, false, true, false, true }, System.Array.ConvertAll(objects, o => o.activeSelf));
@@ -159,8 +162,7 @@ public class SwitchTests : SceneTest
 	[Fact]
 	public void TeleporterSecondEndSendsBack()
 	{
-		GameObject[] objects = Objects(8, "Object");
-		Teleporter(objects);
+		GameObject[] objects = Teleporter();
 		Collider cube = Enter(objects[1], "CubeOrange");
 		Assert.Equal(new Vector3(1, 0, 0), cube.transform.position);
 		Assert.False(objects[0].activeSelf);
@@ -169,8 +171,7 @@ public class SwitchTests : SceneTest
 	[Fact]
 	public void ColourFlagThatIsOffIgnoresItsCube()
 	{
-		GameObject[] objects = Objects(8, "Object");
-		Teleporter(objects);
+		GameObject[] objects = Teleporter();
 		GameObject[] parts = Objects(6, "Part");
 		Padni padni = parts[2].AddComponent<Padni>();
 		padni.BezRigidbodija = new[] { parts[0] };
