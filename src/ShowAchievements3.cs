@@ -111,11 +111,11 @@ public class ShowAchievements3 : MonoBehaviour
 		{
 			GoldChains[2].SetActive(true);
 		}
-		if (PlayerPrefs.GetFloat("Best3") >= 10.52f && PlayerPrefs.GetFloat("Best3") < 11.52f)
+		if (PlayerPrefs.GetFloat("Best3") >= 10.52f && PlayerPrefs.GetFloat("Best3") < 11.57f)
 		{
 			SilverChains[2].SetActive(true);
 		}
-		if (PlayerPrefs.GetFloat("Best3") >= 11.52f && PlayerPrefs.GetFloat("Best3") < 12.62f)
+		if (PlayerPrefs.GetFloat("Best3") >= 11.57f && PlayerPrefs.GetFloat("Best3") < 12.62f)
 		{
 			BronzChains[2].SetActive(true);
 		}
@@ -559,11 +559,11 @@ public class ShowAchievements3 : MonoBehaviour
 		{
 			SilverChains[22].SetActive(true);
 		}
-		if (PlayerPrefs.GetFloat("Best23") >= 52.20f && PlayerPrefs.GetFloat("Best23") < 54.95f)
+		if (PlayerPrefs.GetFloat("Best23") >= 52.20f && PlayerPrefs.GetFloat("Best23") < 56.95f)
 		{
 			BronzChains[22].SetActive(true);
 		}
-		if (PlayerPrefs.GetFloat("Best23") >= 54.95f)
+		if (PlayerPrefs.GetFloat("Best23") >= 56.95f)
 		{
 			NoChains[22].SetActive(true);
 		}

@@ -108,7 +108,7 @@ public class PrikaziMedalju : MonoBehaviour {
 				GoldMedalja.SetActive (true);
 				LevelFinished = false;
 			}
-			else if (Application.loadedLevel.ToString() == "8" && PlayerPrefs.GetFloat("Best3") < 11.52f) {
+			else if (Application.loadedLevel.ToString() == "8" && PlayerPrefs.GetFloat("Best3") < 11.57f) {
 				SilverMedalja.SetActive (true);
 				LevelFinished = false;
 			}
@@ -447,8 +447,6 @@ public class PrikaziMedalju : MonoBehaviour {
 				LevelFinished = false;
 			}
 
-			// For scene 28 the bronze gap is smaller than the silver gap. 47.46 plus 4.74 gives
-			// 52.20, but the bronze limit adds only 2.75 to reach 54.95.
 			if (Application.loadedLevel.ToString() == "28" && PlayerPrefs.GetFloat("Best23") < 47.46f) {
 				GoldMedalja.SetActive (true);
 				LevelFinished = false;
@@ -457,11 +455,11 @@ public class PrikaziMedalju : MonoBehaviour {
 				SilverMedalja.SetActive (true);
 				LevelFinished = false;
 			}
-			else if (Application.loadedLevel.ToString() == "28" && PlayerPrefs.GetFloat("Best23") < 54.95f) {
+			else if (Application.loadedLevel.ToString() == "28" && PlayerPrefs.GetFloat("Best23") < 56.95f) {
 				BronzeMedalja.SetActive (true);
 				LevelFinished = false;
 			}
-			else if (Application.loadedLevel.ToString() == "28" && PlayerPrefs.GetFloat("Best23") >= 54.95f) {
+			else if (Application.loadedLevel.ToString() == "28" && PlayerPrefs.GetFloat("Best23") >= 56.95f) {
 				NedovoljnaMedalja.SetActive (true);
 				LevelFinished = false;
 			}

@@ -79,7 +79,7 @@ public class LevelTests : SceneTest
 		Engine.Step();
 		Assert.Equal(0, PlayerPrefs.GetInt("Finished2"));
 
-		m_CheckPoints[1].SendMessage("OnTriggerExit", Enter(m_CheckPoints[1], "CubeRed"));
+		m_CheckPoints[1].SendMessage("OnTriggerExit", Enter(m_CheckPoints[1], "Player"));
 		Enter(m_CheckPoints[0], "Player");
 		Engine.Step();
 		Assert.Equal(0, PlayerPrefs.GetInt("Finished2"));
@@ -109,6 +109,11 @@ public class LevelTests : SceneTest
 		LoadLevel(6, 1);
 		Finish(355);
 		Assert.Equal(0, ShownMedal());
+
+		PlayerPrefs.SetFloat("Best23", 55.5f);
+		LoadLevel(28, 1);
+		Finish(3000);
+		Assert.Equal(2, ShownMedal());
 	}
 
 	[Fact]

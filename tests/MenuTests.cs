@@ -78,6 +78,7 @@ public class MenuTests : SceneTest
 		PlayerPrefs.SetFloat("Best2", 8.25f);
 		PlayerPrefs.SetFloat("Best3", 10.52f);
 		PlayerPrefs.SetFloat("Best4", 18.23f);
+		PlayerPrefs.SetFloat("Best23", 55.5f);
 		PlayerPrefs.SetFloat("Best50", 428.16f);
 		GameObject[][] markers = { Objects(50, "NotPlayed"), Objects(50, "Gold"), Objects(50, "Silver"), Objects(50, "Bronze"), Objects(50, "NoChain") };
 		ShowAchievements3 achievements = new GameObject("Achievements").AddComponent<ShowAchievements3>();
@@ -92,6 +93,7 @@ public class MenuTests : SceneTest
 		expected[1] = 1;
 		expected[2] = 2;
 		expected[3] = 3;
+		expected[22] = 3;
 		expected[49] = 4;
 		for (int level = 0; level < 50; level++)
 		{
@@ -156,7 +158,7 @@ public class MenuTests : SceneTest
 		ShowCredits credits = new GameObject("Credits").AddComponent<ShowCredits>();
 		credits.slika = new Texture();
 		Engine.Step();
-		Assert.Equal((new Rect(Screen.width / 2, Screen.height / 2, Screen.width, Screen.height), credits.slika), Assert.Single(GUI.drawnTextures));
+		Assert.Equal((new Rect(0, 0, Screen.width, Screen.height), credits.slika), Assert.Single(GUI.drawnTextures));
 	}
 
 	[Fact]

@@ -18,12 +18,12 @@ namespace JellyCube
 			}
 		}
 
-		/// <summary>
-		/// Any collider leaving clears success, whatever its tag.
-		/// </summary>
 		void OnTriggerExit(Collider collider)
 		{
-			m_Success = false;
+			if (collider.tag == m_CubeTag)
+			{
+				m_Success = false;
+			}
 		}
 
 	}
