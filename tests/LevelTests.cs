@@ -109,11 +109,6 @@ public class LevelTests : SceneTest
 		LoadLevel(6, 1);
 		Finish(355);
 		Assert.Equal(0, ShownMedal());
-
-		PlayerPrefs.SetFloat("Best23", 55.5f);
-		LoadLevel(28, 1);
-		Finish(3000);
-		Assert.Equal(2, ShownMedal());
 	}
 
 	[Fact]
@@ -123,6 +118,11 @@ public class LevelTests : SceneTest
 		LoadLevel(6, 1);
 		Finish(450);
 		Assert.Equal(1, ShownMedal());
+
+		PlayerPrefs.SetFloat("Best23", 55.5f);
+		LoadLevel(28, 1);
+		Finish(3000);
+		Assert.Equal(2, ShownMedal());
 	}
 
 	[Fact]
