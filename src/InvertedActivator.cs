@@ -72,7 +72,7 @@ public class InvertedActivator : MonoBehaviour {
 			if(Inverted.IsInverted1 == false)
 			{
 				Inverted.IsInverted = true;
-				OriginalGumbic.SetActive(!true);
+				OriginalGumbic.SetActive(false);
 				IskoristeniGumbic.SetActive(true);
 				Aktivator.SetActive(false);
 			}
@@ -80,7 +80,7 @@ public class InvertedActivator : MonoBehaviour {
 			if(Inverted.IsInverted1 == true)
 			{
 				Inverted.IsInverted = false;
-				OriginalGumbic.SetActive(!true);
+				OriginalGumbic.SetActive(false);
 				IskoristeniGumbic.SetActive(true);
 				Aktivator.SetActive(false);
 			}	
