@@ -28,7 +28,7 @@ public class podignizid : MonoBehaviour
     
     void Update()
     {
-        // Dodano flips on the first touched frame, so the wall starts moving one frame later.
+        // Dodano flips on the first touched frame, and the wall starts moving in that same frame.
         if(Dotaknuto == true && Dodano == false)
         {
             Dodano = true;
